@@ -40,8 +40,7 @@ public class VelocityMeter : MonoBehaviour {
 					_angle = rpm * (maxAngle - minAngle) + minAngle;
 				}
 
-				// Jitter comes after the cap, so the needle can pass maxAngle by up to 3 degrees.
-				_angle = Mathf.Min(_angle, maxAngle) + UnityEngine.Random.Range(-3f,3f);
+				_angle = Mathf.Min(_angle + UnityEngine.Random.Range(-3f,3f), maxAngle);
 				meterArrow.transform.rotation = Quaternion.Lerp(meterArrow.transform.rotation, Quaternion.Euler(0,0,-_angle), Time.deltaTime * smooth);
 			}
 		}
