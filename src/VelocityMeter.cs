@@ -6,7 +6,7 @@ public class VelocityMeter : MonoBehaviour {
 	public GameObject meterArrow;
 	public float minAngle;
 	public float maxAngle;
-	float _valuePerDegree;
+	float _degreesPerValue;
 	public float MaxVelocity;
 	public WheelCollider wheel;
 	public EngineController engine;
@@ -15,7 +15,7 @@ public class VelocityMeter : MonoBehaviour {
 	public float smooth = 1f;
 	// Use this for initialization
 	void Start () {
-		_valuePerDegree = (maxAngle-minAngle) / MaxVelocity;
+		_degreesPerValue = (maxAngle-minAngle) / MaxVelocity;
 		
 	}
 	
@@ -30,7 +30,7 @@ public class VelocityMeter : MonoBehaviour {
 					// about 18.8.
 					float velocity = wheel.rpm * wheel.radius * 2f * 3.14f * 60 * 0.001f * wheel.transform.lossyScale.y;
 					velocity = Mathf.Abs(velocity);
-					_angle = velocity * _valuePerDegree + minAngle;
+					_angle = velocity * _degreesPerValue + minAngle;
 				}
 				if(engine != null)
 				{
